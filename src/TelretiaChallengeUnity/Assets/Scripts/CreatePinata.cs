@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class CreatePinata : MonoBehaviour
+{
+    private void Start()
+    {
+        var rand_pinata_index = new System.Random();
+    }
+
+    public List<GameObject> pinatas = new List<GameObject>();
+}
