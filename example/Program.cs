@@ -12,8 +12,8 @@ SceneManager.scenes = [() =>
     new GameObject("camera", camera_shake);
     var particles = new ParticleTrigger();
     new GameObject("particles", new ParticleSystem(), particles);
-    pinatas = Enumerable.Range(0, 3).Select(i => new GameObject($"pinata {i}", new Rigidbody(),
-        new HitPinata { camera_shake = camera_shake, particles = particles, canvas = canvas }) { activeSelf = false }).ToArray();
+    pinatas = [.. Enumerable.Range(0, 3).Select(i => new GameObject($"pinata {i}", new Rigidbody(),
+        new HitPinata { camera_shake = camera_shake, particles = particles, canvas = canvas }) { activeSelf = false })];
     new GameObject("spawner", new CreatePinata { pinatas = [.. pinatas] });
 }];
 SceneManager.LoadScene(0);

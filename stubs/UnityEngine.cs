@@ -77,22 +77,22 @@ public class ParticleSystem : MonoBehaviour
     public void Play() => Console.WriteLine($"{gameObject.name} play");
 }
 
-public static class Input
+public class Input
 {
     public static Vector3 mousePosition;
 }
 
-public static class Screen
+public class Screen
 {
     public static int width = 800, height = 600;
 }
 
-public static class Time
+public class Time
 {
     public static float deltaTime = 0.02f;
 }
 
-public static class Random
+public class Random
 {
     public static float Range(float min, float max) => min + (max - min) * System.Random.Shared.NextSingle();
 }

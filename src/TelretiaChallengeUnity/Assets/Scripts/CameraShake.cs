@@ -4,9 +4,11 @@ using UnityEngine;
 
 public class CameraShake : MonoBehaviour
 {
+    private Vector3? rest_pos;
+
     public IEnumerator Shake(float duration, float magnitude)
     {
-        Vector3 original_pos = transform.localPosition;
+        Vector3 original_pos = rest_pos ??= transform.localPosition;
 
         float elapsed = 0.0f;
 
